@@ -1,0 +1,60 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+using System.Linq;
+
+namespace SelmeNex.Check
+{
+    public static class DeviceCheckLauncher
+    {
+        public static string ReplayFolder
+        {
+            get
+            {
+                return "SelmeNexDeviceCheckApp";
+            }
+        }
+
+
+        public static IntPtr Run()
+        {
+            string deviceChecker = DeviceChecker;
+
+        
+            if (deviceChecker == null)
+            {
+                MessageBox.Show("SelmeNex Check not found", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return IntPtr.Zero;
+            }
+            
+            // With shell execution, the bare file name is resolved inside the working directory.
+            var p = Process.Start(new ProcessStartInfo()
+            {
+                FileName = System.IO.Path.GetFileName(deviceChecker),
+                WorkingDirectory = System.IO.Path.GetDirectoryName(deviceChecker),
+            });
+
+            // Read right after starting, so it can still be IntPtr.Zero.
+            return p.MainWindowHandle;
+        }
+
+        public static string DeviceChecker
+        {
+            get
+            {
+                // The relative path resolves against the current working directory, not the
+                // executable's folder.
+                if (!Directory.Exists(ReplayFolder))
+                {
+                        Directory.CreateDirectory(ReplayFolder);
+                }
+                // Returns null when the tool is absent, which Run reports as an error.
+                return Directory.EnumerateFiles(ReplayFolder, "SelmeNex.DeviceCheck.exe", SearchOption.TopDirectoryOnly).FirstOrDefault();
+                
+
+            }
+        }
+
+    }
+}
