@@ -12,7 +12,7 @@ namespace SelmeNex.Check
         {
             get
             {
-                return "SelmeNexDeviceCheckApp";
+                return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SelmeNexDeviceCheckApp");
             }
         }
 
@@ -28,10 +28,9 @@ namespace SelmeNex.Check
                 return IntPtr.Zero;
             }
             
-            // With shell execution, the bare file name is resolved inside the working directory.
             var p = Process.Start(new ProcessStartInfo()
             {
-                FileName = System.IO.Path.GetFileName(deviceChecker),
+                FileName = deviceChecker,
                 WorkingDirectory = System.IO.Path.GetDirectoryName(deviceChecker),
             });
 
@@ -43,8 +42,6 @@ namespace SelmeNex.Check
         {
             get
             {
-                // The relative path resolves against the current working directory, not the
-                // executable's folder.
                 if (!Directory.Exists(ReplayFolder))
                 {
                         Directory.CreateDirectory(ReplayFolder);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading;
 using Xunit;
 
 namespace SelmeNex.Check.Tests
@@ -15,6 +16,20 @@ namespace SelmeNex.Check.Tests
                 Directory.Delete(Folder, true);
             Assert.Null(DeviceCheckLauncher.DeviceChecker);
             Assert.True(Directory.Exists(Folder));
+        }
+
+        [Fact]
+        public void RunStartsCheckerInItsFolderBesideTheProgram()
+        {
+            Directory.CreateDirectory(Folder);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SelmeNex.DeviceCheck.exe"), Path.Combine(Folder, "SelmeNex.DeviceCheck.exe"), true);
+            string started = Path.Combine(Folder, "started.txt");
+            File.Delete(started);
+            Directory.SetCurrentDirectory(Path.GetTempPath());
+            DeviceCheckLauncher.Run();
+            for (int i = 0; i < 100 && !File.Exists(started); i++)
+                Thread.Sleep(100);
+            Assert.Equal(Folder, File.ReadAllText(started));
         }
     }
 }
