@@ -8,7 +8,7 @@ namespace SelmeNex.Check
 {
     public static class DeviceCheckLauncher
     {
-        public static string ReplayFolder
+        public static string DeviceCheckFolder
         {
             get
             {
@@ -42,12 +42,12 @@ namespace SelmeNex.Check
         {
             get
             {
-                if (!Directory.Exists(ReplayFolder))
+                if (!Directory.Exists(DeviceCheckFolder))
                 {
-                        Directory.CreateDirectory(ReplayFolder);
+                        Directory.CreateDirectory(DeviceCheckFolder);
                 }
                 // Returns null when the tool is absent, which Run reports as an error.
-                return Directory.EnumerateFiles(ReplayFolder, "SelmeNex.DeviceCheck.exe", SearchOption.TopDirectoryOnly).FirstOrDefault();
+                return Directory.EnumerateFiles(DeviceCheckFolder, "SelmeNex.DeviceCheck.exe", SearchOption.TopDirectoryOnly).FirstOrDefault();
                 
 
             }
